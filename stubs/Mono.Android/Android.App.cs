@@ -40,7 +40,6 @@ namespace Android.App
 
     public enum DialogFragmentStyle
     {
-        Normal = 0,
         NoTitle = 1
     }
 
