@@ -2,7 +2,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Reflection;
 using System.Xml.Linq;
 
 namespace Android.Views
@@ -45,18 +44,16 @@ namespace Android.Views
 
         public View Inflate(int resource, ViewGroup root, bool attachToRoot)
         {
-            var layout = ResourceClass("Layout");
+            var layout = AppDomain.CurrentDomain.GetAssemblies()
+                .SelectMany(a => a.GetTypes())
+                .First(t => t.Name == "Layout" && t.DeclaringType?.Name == "Resource");
             var name = layout.GetFields().First(f => (int)f.GetValue(null) == resource).Name;
             using var stream = layout.Assembly.GetManifestResourceStream("layout/" + name + ".xml");
-            var view = Build(XElement.Load(stream), ResourceClass("Id"));
+            var view = Build(XElement.Load(stream), layout.DeclaringType.GetNestedType("Id"));
             if (root != null && attachToRoot)
                 root.Children.Add(view);
             return view;
         }
-
-        static Type ResourceClass(string name) => AppDomain.CurrentDomain.GetAssemblies()
-            .SelectMany(a => a.GetTypes())
-            .First(t => t.Name == name && t.DeclaringType?.Name == "Resource");
 
         static View Build(XElement element, Type ids)
         {
