@@ -70,7 +70,7 @@ namespace DeliveryMobile
             buttonClear.SetVisible(UtilShared.IsNotNull(clearText) && OnClear != null);
             Util.SetTextFont(buttonOk, buttonCancel, buttonClear);
             buttonCancel.Text = cancelText.ToUpper();
-            buttonClear.Text = clearText.ToUpper();
+            buttonClear.Text = clearText?.ToUpper();
             // The start value is set before the limits are applied, so the picker itself decides
             // how to handle a start outside them.
             datePicker.DateTime = dateTime;

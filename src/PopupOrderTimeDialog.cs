@@ -58,7 +58,7 @@ namespace DeliveryMobile
 
             Util.SetTextFont(buttonOk, buttonCancel, buttonClear);
             buttonCancel.Text = cancelText.ToUpper();
-            buttonClear.Text = clearText.ToUpper();
+            buttonClear.Text = clearText?.ToUpper();
             // The picker starts at the value returned by UtilShared.RoundTo5Minute, not the raw
             // dateTime. The result can therefore differ from the input even if the user changes
             // nothing.

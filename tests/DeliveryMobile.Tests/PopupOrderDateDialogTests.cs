@@ -44,6 +44,11 @@ public class PopupOrderDateDialogTests
         Assert.Equal(0, raised);
         Assert.False(emptyText.Dialog.IsShowing);
 
+        var noText = new PopupOrderDateDialog("Cancel", null, start);
+        noText.OnClear += () => raised++;
+        noText.Show(new Activity());
+        Assert.Equal(ViewStates.Gone, Find<Button>(noText, Resource.Id.mButtonNeutral).Visibility);
+
         var noHandler = new PopupOrderDateDialog("Cancel", "Clear", start);
         noHandler.Show(new Activity());
         Assert.Equal(ViewStates.Gone, Find<Button>(noHandler, Resource.Id.mButtonNeutral).Visibility);

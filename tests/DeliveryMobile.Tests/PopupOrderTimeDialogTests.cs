@@ -8,9 +8,9 @@ using JavaLangInteger = Java.Lang.Integer;
 
 public class PopupOrderTimeDialogTests
 {
-    static PopupOrderTimeDialog Show(DateTime dateTime, Action<PopupOrderTimeDialog> attach = null)
+    static PopupOrderTimeDialog Show(DateTime dateTime, Action<PopupOrderTimeDialog> attach = null, string clearText = "Clear")
     {
-        var dialog = new PopupOrderTimeDialog("Cancel", "Clear", dateTime);
+        var dialog = new PopupOrderTimeDialog("Cancel", clearText, dateTime);
         attach?.Invoke(dialog);
         dialog.Show(new Activity());
         return dialog;
@@ -59,6 +59,8 @@ public class PopupOrderTimeDialogTests
         Assert.False(cancelled.Dialog.IsShowing);
 
         Assert.Equal(ViewStates.Gone, Button(Show(DateTime.Today), Resource.Id.mButtonNeutral).Visibility);
+        var noText = Show(DateTime.Today, d => d.OnClear += () => raised++, null);
+        Assert.Equal(ViewStates.Gone, Button(noText, Resource.Id.mButtonNeutral).Visibility);
 
         var cleared = Show(DateTime.Today, d => d.OnClear += () => raised++);
         Assert.Equal(ViewStates.Visible, Button(cleared, Resource.Id.mButtonNeutral).Visibility);
