@@ -74,19 +74,18 @@ namespace DeliveryMobile
             // The start value is set before the limits are applied, so the picker itself decides
             // how to handle a start outside them.
             datePicker.DateTime = dateTime;
-            // Android's DatePicker takes its limits as milliseconds since 1970-01-01. The offset
-            // is measured from this moment, and the Kind of the DateTime values is not taken into
-            // account.
+            // Android's DatePicker takes its limits as milliseconds since 1970-01-01 UTC. The
+            // limits are turned to UTC first, so a local limit keeps its local day.
             var startDate =new DateTime(1970, 1, 1);
             if (minDate > DateTime.MinValue)
             {
-                // For example, a MinDate of 1970-01-02 00:00 gives 86,400,000.
-                long startDateTicks = Convert.ToInt64((minDate - startDate).TotalMilliseconds);
+                // For example, a MinDate of 1970-01-02 00:00 UTC gives 86,400,000.
+                long startDateTicks = Convert.ToInt64((minDate.ToUniversalTime() - startDate).TotalMilliseconds);
                 datePicker.MinDate = startDateTicks;
             }
             if (maxDate < DateTime.MaxValue)
             {
-                long endDateTicks = Convert.ToInt64((maxDate - startDate).TotalMilliseconds);
+                long endDateTicks = Convert.ToInt64((maxDate.ToUniversalTime() - startDate).TotalMilliseconds);
                 datePicker.MaxDate = endDateTicks;
             }
             buttonOk.Click += (sender, e) =>

@@ -31,14 +31,14 @@ namespace Android.Widget
     /// </summary>
     public class DatePicker : View
     {
-        static readonly DateTime epoch = new DateTime(1970, 1, 1);
         DateTime day = DateTime.Today;
         long minDate = Milliseconds(new DateTime(1900, 1, 1));
         long maxDate = Milliseconds(new DateTime(2100, 12, 31));
 
-        static long Milliseconds(DateTime date) => (long)(date - epoch).TotalMilliseconds;
+        static long Milliseconds(DateTime date) => new DateTimeOffset(date).ToUnixTimeMilliseconds();
 
-        static DateTime Day(long milliseconds) => epoch.AddMilliseconds(milliseconds).Date;
+        // As on Android, the limits are moments in UTC, and their day is the device's local day.
+        static DateTime Day(long milliseconds) => DateTimeOffset.FromUnixTimeMilliseconds(milliseconds).LocalDateTime.Date;
 
         public DateTime DateTime
         {

@@ -64,18 +64,31 @@ public class PopupOrderDateDialogTests
         Assert.False(dialog.Dialog.IsShowing);
     }
 
-    [Fact]
-    public void MinDateAndMaxDateHoldThePickedDay()
+    [Theory]
+    [InlineData("UTC")]
+    [InlineData("America/New_York")]
+    public void MinDateAndMaxDateHoldThePickedDay(string timeZone)
     {
-        DateTime? result = null;
-        var dialog = new PopupOrderDateDialog("Cancel", "", start) { MinDate = start.Date.AddDays(1), MaxDate = start.Date.AddDays(7) };
-        dialog.OnOk += d => result = d;
-        dialog.Show(new Activity());
-        var picker = Find<DatePicker>(dialog, Resource.Id.datePicker1);
-        Assert.Equal(new DateTime(2026, 12, 14), picker.DateTime);
+        var localZone = Environment.GetEnvironmentVariable("TZ");
+        Environment.SetEnvironmentVariable("TZ", timeZone);
+        TimeZoneInfo.ClearCachedData();
+        try
+        {
+            DateTime? result = null;
+            var dialog = new PopupOrderDateDialog("Cancel", "", start) { MinDate = start.Date.AddDays(1), MaxDate = start.Date.AddDays(7) };
+            dialog.OnOk += d => result = d;
+            dialog.Show(new Activity());
+            var picker = Find<DatePicker>(dialog, Resource.Id.datePicker1);
+            Assert.Equal(new DateTime(2026, 12, 14), picker.DateTime);
 
-        picker.DateTime = new DateTime(2026, 12, 25);
-        Find<Button>(dialog, Resource.Id.mButtonPositive).PerformClick();
-        Assert.Equal(new DateTime(2026, 12, 20, 10, 22, 0), result);
+            picker.DateTime = new DateTime(2026, 12, 25);
+            Find<Button>(dialog, Resource.Id.mButtonPositive).PerformClick();
+            Assert.Equal(new DateTime(2026, 12, 20, 10, 22, 0), result);
+        }
+        finally
+        {
+            Environment.SetEnvironmentVariable("TZ", localZone);
+            TimeZoneInfo.ClearCachedData();
+        }
     }
 }
