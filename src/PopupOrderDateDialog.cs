@@ -76,17 +76,15 @@ namespace DeliveryMobile
             datePicker.DateTime = dateTime;
             // Android's DatePicker takes its limits as milliseconds since 1970-01-01 UTC. The
             // limits are turned to UTC first, so a local limit keeps its local day.
-            var startDate =new DateTime(1970, 1, 1);
+            var unixEpoch =new DateTime(1970, 1, 1);
             if (minDate > DateTime.MinValue)
             {
                 // For example, a MinDate of 1970-01-02 00:00 UTC gives 86,400,000.
-                long startDateTicks = Convert.ToInt64((minDate.ToUniversalTime() - startDate).TotalMilliseconds);
-                datePicker.MinDate = startDateTicks;
+                datePicker.MinDate = Convert.ToInt64((minDate.ToUniversalTime() - unixEpoch).TotalMilliseconds);
             }
             if (maxDate < DateTime.MaxValue)
             {
-                long endDateTicks = Convert.ToInt64((maxDate.ToUniversalTime() - startDate).TotalMilliseconds);
-                datePicker.MaxDate = endDateTicks;
+                datePicker.MaxDate = Convert.ToInt64((maxDate.ToUniversalTime() - unixEpoch).TotalMilliseconds);
             }
             buttonOk.Click += (sender, e) =>
             {
