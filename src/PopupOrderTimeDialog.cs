@@ -70,8 +70,7 @@ namespace DeliveryMobile
                 // This rebuilds the result from midnight of the original date plus the picked hour
                 // and minute, so seconds and milliseconds are always zero. For example, a date of
                 // 3 May with 14:35 picked gives 3 May 14:35:00, whatever time dateTime held.
-                var customDateTime = dateTime.Date.AddHours((int)timePicker.CurrentHour).AddMinutes((int)timePicker.CurrentMinute);
-                OnOk?.Invoke(customDateTime);
+                OnOk?.Invoke(dateTime.Date.AddHours((int)timePicker.CurrentHour).AddMinutes((int)timePicker.CurrentMinute));
                 Dismiss();
             };
             buttonCancel.Click += (sender, e) =>
