@@ -19,16 +19,16 @@ namespace DeliveryMobile
     /// </summary>
     public class TimeChangedListener : Java.Lang.Object, TimePicker.IOnTimeChangedListener
     {
-        public delegate void eTimeChanged(TimePicker arg1, int arg2, int arg3);
+        public delegate void eTimeChanged(TimePicker view, int hourOfDay, int minute);
         public event eTimeChanged TimeChanged;
         /// <summary>
         /// With no subscriber, the callback is ignored. The arguments are forwarded unchanged.
         /// </summary>
-        public void OnTimeChanged(TimePicker arg1, int arg2, int arg3)
+        public void OnTimeChanged(TimePicker view, int hourOfDay, int minute)
         {
             if (TimeChanged != null)
             {
-                TimeChanged(arg1, arg2, arg3);
+                TimeChanged(view, hourOfDay, minute);
             }
         }
     }
